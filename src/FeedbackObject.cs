@@ -1,0 +1,20 @@
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using DalleNor.ApplicationOutreachFramework;
+
+namespace DalleNor.ApplicationOutreachFramework
+{
+    [GeneratedCode("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContract(Name = "FeedbackType", Namespace = "http://schemas.datacontract.org/2004/07/DalleNor.ApplicationOutreachFramework")]
+    public enum FeedbackType
+    {
+        [EnumMember]
+        GeneralFeedback,
+        [EnumMember]
+        Suggestion,
+        [EnumMember]
+        Problems,
+        [EnumMember]
+        BugReport
+    }
+}
