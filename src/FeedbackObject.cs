@@ -1,4 +1,5 @@
 using System.CodeDom.Compiler;
+using System.Diagnostics;
 using System.Runtime.Serialization;
 using DalleNor.ApplicationOutreachFramework;
 
@@ -16,5 +17,11 @@ namespace DalleNor.ApplicationOutreachFramework
         Problems,
         [EnumMember]
         BugReport
+    }
+
+    [DataContract(Name = "Feedback", Namespace = "http://schemas.datacontract.org/2004/07/DalleNor.ApplicationOutreachFramework")]
+    [DebuggerStepThrough, GeneratedCode("System.Runtime.Serialization", "3.0.0.0")]
+    public class Feedback : FeedbackBase
+    {
     }
 }

@@ -125,6 +125,14 @@ namespace DalleNor.ApplicationOutreachFramework
     }
 }
 
+[GeneratedCode("System.ServiceModel", "3.0.0.0")]
+[ServiceContract]
+public interface IApplicationOutreachServer
+{
+    [OperationContract]
+    void SubmitFeedback(DalleNor.ApplicationOutreachFramework.FeedbackBase feedback);
+}
+
 [DebuggerStepThrough, GeneratedCode("System.ServiceModel", "3.0.0.0")]
 public class ApplicationOutreachServerClient : ClientBase<IApplicationOutreachServer>, IApplicationOutreachServer
 {
