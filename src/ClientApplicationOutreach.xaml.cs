@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Windows.Controls;
 using System.Windows;
 using DalleNor.ApplicationOutreachFramework;
@@ -56,7 +57,7 @@ namespace DalleNor.ApplicationOutreach.Client
         {
             try
             {
-                ApplicationOutreachServerClient client = ApplicationOutreachServerClient.CreateClient("http://feedback-server.example:3228/ApplicationOutreach");
+                ApplicationOutreachServerClient client = ApplicationOutreachServerClient.CreateClient(ConfigurationManager.AppSettings["ApplicationOutreachAddress"] ?? "http://feedback-server.example:3228/ApplicationOutreach");
                 client.SubmitFeedback(userFeedback);
                 client.Close();
             }
