@@ -1,7 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using DalleNor.ApplicationOutreachFramework;
 
 namespace DalleNor.ApplicationOutreachFramework
 {

@@ -164,7 +164,7 @@ public class ApplicationOutreachServerClient : ClientBase<IApplicationOutreachSe
     public static ApplicationOutreachServerClient CreateClient(string endpointAddress)
     {
         BasicHttpBinding binding = new BasicHttpBinding();
-        EndpointAddress remoteAddress = new EndpointAddress(new Uri(endpointAddress), new System.ServiceModel.Channels.AddressHeader[0]);
+        EndpointAddress remoteAddress = new EndpointAddress(new Uri(endpointAddress));
         return new ApplicationOutreachServerClient(binding, remoteAddress);
     }
 }
