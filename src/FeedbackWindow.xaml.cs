@@ -69,39 +69,36 @@ namespace DalleNor.ApplicationOutreach.Client
         private void rating_Checked(object sender, RoutedEventArgs e)
         {
             RadioButton button = (RadioButton)e.Source;
-            if (button.Name != null)
+            string name = button.Name;
+            if (name != null)
             {
-                string name = button.Name;
-                if (name != null)
+                if (!(name == "rating1"))
                 {
-                    if (!(name == "rating1"))
+                    if (!(name == "rating2"))
                     {
-                        if (!(name == "rating2"))
+                        if (name == "rating3")
                         {
-                            if (name == "rating3")
-                            {
-                                userFeedback.Rating = 3;
-                                return;
-                            }
-                            if (name == "rating4")
-                            {
-                                userFeedback.Rating = 4;
-                                return;
-                            }
-                            if (name == "rating5")
-                            {
-                                userFeedback.Rating = 5;
-                            }
+                            userFeedback.Rating = 3;
                             return;
                         }
-                    }
-                    else
-                    {
-                        userFeedback.Rating = 1;
+                        if (name == "rating4")
+                        {
+                            userFeedback.Rating = 4;
+                            return;
+                        }
+                        if (name == "rating5")
+                        {
+                            userFeedback.Rating = 5;
+                        }
                         return;
                     }
-                    userFeedback.Rating = 2;
                 }
+                else
+                {
+                    userFeedback.Rating = 1;
+                    return;
+                }
+                userFeedback.Rating = 2;
             }
         }
 
